@@ -1,6 +1,9 @@
 using System;
+using System.Diagnostics;
+using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -136,5 +139,39 @@ public class Form1Tests : IDisposable
 			Assert.Equal("Testversion", Form1.Eingabe[0]);
 		}
 		Assert.False(CRegCode.RegÜberprüfen("", "REGISTRATION_KEY_PLACEHOLDER"));
+	}
+
+	// Druckt wie der Druck-Knopf über myDoc_PrintPage auf den Ersatzdrucker (stubs/drucker.sh)
+	// und liest den Text des PDF zurück.
+	[Fact]
+	public void Druck_SeiteZeigtTabelleWertUndBeträge()
+	{
+		string Ordner = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+		DateTime Beginn = DateTime.Now.AddSeconds(-1);
+		string Text = "";
+		using (Form1 frm = new Form1())
+		{
+			frm.Show();
+			Berechnen(frm, 5, "620000");
+			PrintDocument pd = new PrintDocument();
+			pd.DocumentName = "StBGebV-Berechnung";
+			pd.PrintPage += (PrintPageEventHandler)Delegate.CreateDelegate(typeof(PrintPageEventHandler), frm, "myDoc_PrintPage");
+			pd.Print();
+		}
+		for (int i = 0; i < 60 && !Text.Contains(DateTime.Now.ToShortDateString()); i++)
+		{
+			Thread.Sleep(500);
+			string Datei = Directory.Exists(Ordner) ? Directory.GetFiles(Ordner, "*.pdf").Where(f => File.GetLastWriteTime(f) >= Beginn).OrderBy(File.GetLastWriteTime).LastOrDefault() : null;
+			if (Datei != null)
+			{
+				Process p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + Datei + "\" -") {UseShellExecute = false, RedirectStandardOutput = true});
+				Text = p.StandardOutput.ReadToEnd();
+				p.WaitForExit();
+			}
+		}
+		Assert.Contains("Anlage 5 Tabelle E - Rechtsbehelfstabelle", Text);
+		Assert.Contains("620.000,00 €", Text);
+		Assert.Contains("Testversion", Text);
+		Assert.Contains("172,30 €", Text);
 	}
 }
