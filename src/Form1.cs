@@ -392,7 +392,7 @@ public class Form1 : System.Windows.Forms.Form
 				default:
 					break;
 			}		
-			strGegWert = strGegWert.Replace(',','.');
+			strGegWert = strGegWert.Replace(",", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
 			double GegWert = Double.Parse(strGegWert);
 			//Ergebnis ausgeben			
 			if (GegWert / 10000 < 1000000000)

@@ -107,6 +107,7 @@ public class Form1Tests : IDisposable
 	[InlineData(0, "700000", "148,50 €")]             // gestaffelter Zuschlag: 2970
 	[InlineData(5, "620000", "172,30 €")]             // offener Zuschlag, angefangene Stufe: 3446
 	[InlineData(3, "1020", "75,25 €")]                // D(a) in Hundertsteln: 1478 + 20 × 1,35
+	[InlineData(3, "42,5", "15,85 €")]                // Dezimalkomma: 42,5 ha wie bis 45 ha: 317
 	[InlineData(0, "0", "0,00 €")]
 	[InlineData(0, "abc", "Eingabe ist keine Zahl")]
 	[InlineData(0, "", "Eingabe ist keine Zahl")]
