@@ -2193,6 +2193,7 @@ public class Form1 : System.Windows.Forms.Form
         grPruefung.DrawString(strZeile, drawFont, stift, Versatz, Horizontal);
 
         drawFont.Dispose();
+        drawFontSmall.Dispose();
         // The whole result fits on one page.
         oPPEA.HasMorePages = false; 
 
