@@ -1937,7 +1937,7 @@ public class Form1 : System.Windows.Forms.Form
 		{
 
         int Registerindex;
-        float IntLinks = 400;
+        float RechterRand = 400;
         float Versatz;
         float XRechts;
         
@@ -1972,9 +1972,9 @@ public class Form1 : System.Windows.Forms.Form
                 strZeile = String.Format("{0:c}", GW);
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
                 
-                // Right alignment: the value ends at IntLinks, so a text 120 units wide starts at
+                // Right alignment: the value ends at RechterRand, so a text 120 units wide starts at
                 // 280.
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
                 Horizontal += 25;
 
@@ -1982,7 +1982,7 @@ public class Form1 : System.Windows.Forms.Form
                 grPruefung.DrawString(strZeile, drawFont, stift, Versatz, Horizontal);
                 strZeile = lblWert_A.Text;
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
 
                 Horizontal += 50;
@@ -1992,7 +1992,7 @@ public class Form1 : System.Windows.Forms.Form
                 grPruefung.DrawString(strZeile, drawFont, stift, Versatz, Horizontal);
                 strZeile = lblX10_A.Text;
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
                 Horizontal += 25;
 
@@ -2000,7 +2000,7 @@ public class Form1 : System.Windows.Forms.Form
                 grPruefung.DrawString(strZeile, drawFont, stift, Versatz, Horizontal);
                 strZeile = lblX20_A.Text;
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
                 break;
             case 1:
@@ -2011,7 +2011,7 @@ public class Form1 : System.Windows.Forms.Form
                 strZeile = String.Format("{0:c}", GW);
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
                 
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
                 Horizontal += 25;
 
@@ -2019,7 +2019,7 @@ public class Form1 : System.Windows.Forms.Form
                 grPruefung.DrawString(strZeile, drawFont, stift, Versatz, Horizontal);
                 strZeile = lblWert_B.Text;
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
 
                 Horizontal += 50;
@@ -2027,7 +2027,7 @@ public class Form1 : System.Windows.Forms.Form
                 grPruefung.DrawString(strZeile, drawFont, stift, Versatz, Horizontal);
                 strZeile = lblX10_B.Text;
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
                 Horizontal += 25;
 
@@ -2035,7 +2035,7 @@ public class Form1 : System.Windows.Forms.Form
                 grPruefung.DrawString(strZeile, drawFont, stift, Versatz, Horizontal);
                 strZeile = lblX20_B.Text;
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
                 break;
              case 2:
@@ -2046,7 +2046,7 @@ public class Form1 : System.Windows.Forms.Form
                 strZeile = String.Format("{0:c}", GW);
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
                 
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
                 Horizontal += 25;
 
@@ -2054,7 +2054,7 @@ public class Form1 : System.Windows.Forms.Form
                 grPruefung.DrawString(strZeile, drawFont, stift, Versatz, Horizontal);
                 strZeile = lblWert_C.Text;
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
 
                 Horizontal += 50;
@@ -2062,7 +2062,7 @@ public class Form1 : System.Windows.Forms.Form
                 grPruefung.DrawString(strZeile, drawFont, stift, Versatz, Horizontal);
                 strZeile = lblX10_C.Text;
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
                 Horizontal += 25;
 
@@ -2070,7 +2070,7 @@ public class Form1 : System.Windows.Forms.Form
                 grPruefung.DrawString(strZeile, drawFont, stift, Versatz, Horizontal);
                 strZeile = lblX20_C.Text;
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
                 break;
             case 3:
@@ -2084,7 +2084,7 @@ public class Form1 : System.Windows.Forms.Form
                 strZeile = strZeile + " ha";
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
                 
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
                 Horizontal += 25;
 
@@ -2092,7 +2092,7 @@ public class Form1 : System.Windows.Forms.Form
                 grPruefung.DrawString(strZeile, drawFont, stift, Versatz, Horizontal);
                 strZeile = lblWert_Da.Text;
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
 
                 Horizontal += 50;
@@ -2100,7 +2100,7 @@ public class Form1 : System.Windows.Forms.Form
                 grPruefung.DrawString(strZeile, drawFont, stift, Versatz, Horizontal);
                 strZeile = lblX10_Da.Text;
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
                 Horizontal += 25;
 
@@ -2108,7 +2108,7 @@ public class Form1 : System.Windows.Forms.Form
                 grPruefung.DrawString(strZeile, drawFont, stift, Versatz, Horizontal);
                 strZeile = lblX20_Da.Text;
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
                 break;
             case 4:
@@ -2119,7 +2119,7 @@ public class Form1 : System.Windows.Forms.Form
                 strZeile = String.Format("{0:c}", GW);
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
                 
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
                 Horizontal += 25;
 
@@ -2127,7 +2127,7 @@ public class Form1 : System.Windows.Forms.Form
                 grPruefung.DrawString(strZeile, drawFont, stift, Versatz, Horizontal);
                 strZeile = lblWert_Db.Text;
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
 
                 Horizontal += 50;
@@ -2135,7 +2135,7 @@ public class Form1 : System.Windows.Forms.Form
                 grPruefung.DrawString(strZeile, drawFont, stift, Versatz, Horizontal);
                 strZeile = lblX10_Db.Text;
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
                 Horizontal += 25;
 
@@ -2143,7 +2143,7 @@ public class Form1 : System.Windows.Forms.Form
                 grPruefung.DrawString(strZeile, drawFont, stift, Versatz, Horizontal);
                 strZeile = lblX20_Db.Text;
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
                 break;
 
@@ -2156,7 +2156,7 @@ public class Form1 : System.Windows.Forms.Form
                 strZeile = String.Format("{0:c}", GW);
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
                 
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
                 Horizontal += 25;
 
@@ -2164,7 +2164,7 @@ public class Form1 : System.Windows.Forms.Form
                 grPruefung.DrawString(strZeile, drawFont, stift, Versatz, Horizontal);
                 strZeile = lblWert_E.Text;
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
 
                 Horizontal += 50;
@@ -2172,7 +2172,7 @@ public class Form1 : System.Windows.Forms.Form
                 grPruefung.DrawString(strZeile, drawFont, stift, Versatz, Horizontal);
                 strZeile = lblX10_E.Text;
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
                 Horizontal += 25;
 
@@ -2180,7 +2180,7 @@ public class Form1 : System.Windows.Forms.Form
                 grPruefung.DrawString(strZeile, drawFont, stift, Versatz, Horizontal);
                 strZeile = lblX20_E.Text;
                 stringSize = grPruefung.MeasureString(strZeile, drawFont);
-                XRechts = IntLinks - stringSize.Width;
+                XRechts = RechterRand - stringSize.Width;
                 grPruefung.DrawString(strZeile, drawFont, stift, XRechts, Horizontal);
                 break;
 
