@@ -638,8 +638,8 @@ public class Form1 : System.Windows.Forms.Form
 		}
 		if (Tastenindex == 2)
 		{			
-			FormReg frmForm2 =  new FormReg();
-			frmForm2.Show();
+			FormReg frmReg =  new FormReg();
+			frmReg.Show();
 		}
 		// Printing starts only after the user confirms the print dialog. The page is drawn by
 		// myDoc_PrintPage, which reads the controls of the active tab.
